@@ -1,0 +1,33 @@
+namespace Calranex.TMSMigrationTool.BookingService {
+    using System.ServiceModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetConferenceByExternalId", WrapperNamespace="http://jalvemex.net/2004/02/tms/external/booking/", IsWrapped=true)]
+    public partial class GetConferenceByExternalIdRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://jalvemex.net/2004/02/tms/external/booking/")]
+        public ContextHeader ContextHeader;
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://jalvemex.net/2004/02/tms/external/booking/")]
+        public ExternalAPIVersionSoapHeader ExternalAPIVersionSoapHeader;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jalvemex.net/2004/02/tms/external/booking/", Order=0)]
+        public string ExternalSourceId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jalvemex.net/2004/02/tms/external/booking/", Order=1)]
+        public string ExternalConferenceId;
+        
+        public GetConferenceByExternalIdRequest() {
+        }
+        
+        public GetConferenceByExternalIdRequest(ContextHeader ContextHeader, ExternalAPIVersionSoapHeader ExternalAPIVersionSoapHeader, string ExternalSourceId, string ExternalConferenceId) {
+            this.ContextHeader = ContextHeader;
+            this.ExternalAPIVersionSoapHeader = ExternalAPIVersionSoapHeader;
+            this.ExternalSourceId = ExternalSourceId;
+            this.ExternalConferenceId = ExternalConferenceId;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+namespace Calranex.TMSMigrationTool.BookingService {
+    using System.ServiceModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetConferenceById", WrapperNamespace="http://jalvemex.net/2004/02/tms/external/booking/", IsWrapped=true)]
+    public partial class GetConferenceByIdRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://jalvemex.net/2004/02/tms/external/booking/")]
+        public ContextHeader ContextHeader;
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://jalvemex.net/2004/02/tms/external/booking/")]
+        public ExternalAPIVersionSoapHeader ExternalAPIVersionSoapHeader;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jalvemex.net/2004/02/tms/external/booking/", Order=0)]
+        public int ConferenceId;
+        
+        public GetConferenceByIdRequest() {
+        }
+        
+        public GetConferenceByIdRequest(ContextHeader ContextHeader, ExternalAPIVersionSoapHeader ExternalAPIVersionSoapHeader, int ConferenceId) {
+            this.ContextHeader = ContextHeader;
+            this.ExternalAPIVersionSoapHeader = ExternalAPIVersionSoapHeader;
+            this.ConferenceId = ConferenceId;
+        }
+    }
+}

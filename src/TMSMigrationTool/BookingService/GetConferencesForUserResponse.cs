@@ -1,0 +1,25 @@
+namespace Calranex.TMSMigrationTool.BookingService {
+    using System.ServiceModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetConferencesForUserResponse", WrapperNamespace="http://jalvemex.net/2004/02/tms/external/booking/", IsWrapped=true)]
+    public partial class GetConferencesForUserResponse {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://jalvemex.net/2004/02/tms/external/booking/")]
+        public ExternalAPIVersionSoapHeader ExternalAPIVersionSoapHeader;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jalvemex.net/2004/02/tms/external/booking/", Order=0)]
+        public Conference[] GetConferencesForUserResult;
+        
+        public GetConferencesForUserResponse() {
+        }
+        
+        public GetConferencesForUserResponse(ExternalAPIVersionSoapHeader ExternalAPIVersionSoapHeader, Conference[] GetConferencesForUserResult) {
+            this.ExternalAPIVersionSoapHeader = ExternalAPIVersionSoapHeader;
+            this.GetConferencesForUserResult = GetConferencesForUserResult;
+        }
+    }
+}
