@@ -102,7 +102,7 @@ namespace Calranex.TMSXE.Core.Utils
             return result;
         }
 
-        public static bool IsHexString(string unknownString)
+        public static bool IsHexString(this string unknownString)
         {
             if (string.IsNullOrEmpty(unknownString))
                 return false;
@@ -128,7 +128,7 @@ namespace Calranex.TMSXE.Core.Utils
             return ByteArrayToBase64String(bytes);
         }
 
-        public static string UTF8StringToBase64String(string data)
+        public static string UTF8StringToBase64String(this string data)
         {
             var bytes = Encoding.UTF8.GetBytes(data);
             return ByteArrayToBase64String(bytes);
@@ -145,7 +145,7 @@ namespace Calranex.TMSXE.Core.Utils
             return Encoding.Unicode.GetString(bytes);
         }
 
-        public static string ByteArrayToUTF8String(byte[] bytes)
+        public static string ByteArrayToUTF8String(this byte[] bytes)
         {
             return Encoding.UTF8.GetString(bytes);
         }
@@ -160,17 +160,17 @@ namespace Calranex.TMSXE.Core.Utils
             return Encoding.Unicode.GetBytes(text);
         }
 
-        public static byte[] Base64StringToByteArray(string base64str)
+        public static byte[] Base64StringToByteArray(this string base64str)
         {
             return Convert.FromBase64String(base64str);
         }
 
         public static string GetCommonName(string distinguishedName)
         {
-            // Returns the last comma-separated part, e.g. "DC=local" for "CN=a,OU=b,DC=local";
+            // Returns the first comma-separated part, e.g. "CN=a" for "CN=a,OU=b,DC=local";
             // escaped commas inside a value are split as well.
             var dnSplit = distinguishedName.Split(',');
-            var commonName = dnSplit[dnSplit.Length - 1];
+            var commonName = dnSplit[0];
             return commonName;
         }
 
@@ -202,7 +202,7 @@ namespace Calranex.TMSXE.Core.Utils
             return ByteArrayToHexString(bytes);
         }
 
-        public static byte[] UTF8StringToByteArray(string data)
+        public static byte[] UTF8StringToByteArray(this string data)
         {
             return Encoding.UTF8.GetBytes(data);
         }

@@ -1,4 +1,3 @@
-using Util;
 using System;
 using System.Collections;
 using System.Collections.Generic;
