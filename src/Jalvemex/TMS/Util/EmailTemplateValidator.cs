@@ -198,7 +198,7 @@ namespace Jalvemex.TMS.Util
                 return true;
 
             // A closing tag found before any opening tag is unbalanced.
-            if (colsing == -1 || opening > colsing)
+            if (colsing == -1 || opening == -1 || opening > colsing)
                 return false;
 
             int sectionNameStartIndex = opening + SECTION_OPENING_STRING.Length;

@@ -73,9 +73,8 @@ namespace Calranex.TMSXE.EWS.SaveToExchange
 
         public static EwsiCalUid CreateExchangeCleanObjectIdWithUTF8Data(DateTime creationTimeUTC, string dataPlainText)
         {
-            // The passed creationTimeUTC is not used; the fixed timestamp is always written.
             byte[] base64Data = dataPlainText.UTF8StringToBase64String().Base64StringToByteArray();
-            var eiData = CreateExchangeCleanObjectIdWithBinaryData(MagicConstantTimeStampForExternalIds, base64Data);
+            var eiData = CreateExchangeCleanObjectIdWithBinaryData(creationTimeUTC, base64Data);
             return new EwsiCalUid(eiData, true);
         }
 

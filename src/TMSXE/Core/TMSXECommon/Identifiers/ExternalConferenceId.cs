@@ -72,8 +72,8 @@ namespace Calranex.TMSXE.Core.TMSXECommon.Identifiers
 
 
         /// <summary>
-        /// The hash comes from ToString, which uses only the primary key, so objects that are equal
-        /// with the source id ignored still share a hash.
+        /// The hash comes from ToString, which for Exchange-created ids uses only the primary key,
+        /// so objects that are equal with the source id ignored still share a hash.
         /// </summary>
         public override int GetHashCode()
         {
@@ -91,7 +91,7 @@ namespace Calranex.TMSXE.Core.TMSXECommon.Identifiers
             // Exchange-created ids become only the hash text of the primary key. That hash is not
             // stable across processes or runtimes, so this string should not be persisted.
             if (IsCreatedByExchange) return String.Empty + _tmsExternalPrimaryKey.GetHashCode();
-            return _tmsExternalPrimaryKey + @"\" + _tmsExternalPrimaryKey.GetHashCode();
+            return _tmsExternalSourceId + @"\" + _tmsExternalPrimaryKey.GetHashCode();
         }
     }
 }
