@@ -202,7 +202,7 @@ namespace Calranex.TMSXE.Core.TMSConnection.Booking.Utils
             // ConvertTime method, we need to set the date kind correctly to use it (ConvertToConferenceTimeSafeButLossy)
             // Requirement is that Local & UTC kind date time input are converted to UTC kind before trusting them
             if (dt.Kind == DateTimeKind.Unspecified)
-                return dt;
+                dt = DateTime.SpecifyKind(dt, DateTimeKind.Utc);
 
             // Local input is moved to UTC before the zone queries, which treat it as the UTC
             // instant.

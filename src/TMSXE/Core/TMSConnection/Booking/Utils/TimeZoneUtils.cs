@@ -120,6 +120,8 @@ namespace Calranex.TMSXE.Core.TMSConnection.Booking.Utils
 					if (tzBaseOffset == tmsTimeZoneInfo.BaseOffset)
 					{
 						adjustmentRules.Add(tzAdjRule);
+						if (tmsTimeZoneInfo.RuleValidFrom != null)
+							lastValidFrom = tmsTimeZoneInfo.RuleValidFrom.Value;
 					}
 					else
 					{
@@ -329,10 +331,10 @@ namespace Calranex.TMSXE.Core.TMSConnection.Booking.Utils
 				var dt = new DateTime(nowInTz.Year, transTime.Month, 1, transTime.TimeOfDay.Hour,
 					transTime.TimeOfDay.Minute, transTime.TimeOfDay.Second, DateTimeKind.Unspecified);
 				// Moves forward to the first matching weekday of the month, then adds whole weeks.
-				// Week 5 can run into the next month, because nothing here clamps it to the
-				// month's last matching day.
+				// Week 5 that runs into the next month is taken back to the month's last matching day.
 				while (transTime.DayOfWeek != dt.DayOfWeek) { dt = dt.AddDays(1); }
 				dt = dt.AddDays(7 * (transTime.Week - 1));
+				if (dt.Month != transTime.Month) dt = dt.AddDays(-7);
 
 				if (dt < nowInTz)
 				{ // calculate for next year
@@ -340,6 +342,7 @@ namespace Calranex.TMSXE.Core.TMSConnection.Booking.Utils
 						transTime.TimeOfDay.Minute, transTime.TimeOfDay.Second, DateTimeKind.Unspecified);
 					while (transTime.DayOfWeek != dt.DayOfWeek) { dt = dt.AddDays(1); }
 					dt = dt.AddDays(7 * (transTime.Week - 1));
+					if (dt.Month != transTime.Month) dt = dt.AddDays(-7);
 				}
 				return dt;
 			}
