@@ -126,7 +126,7 @@ namespace Jalvemex.TMS.Util
             // NestedTagCheck locates where that nesting ends.
             if (!(text[firstClosingTag] == closingChar))
             {
-                if (NestedTagCheck(text, firstOpeningTag, out linkClose))
+                if (NestedTagCheck(text, firstClosingTag, out linkClose))
                 {
                     // NestedTagCheck always returns true, so in practice this branch decides the
                     // result: -1 means no end was found for the nesting.
@@ -154,9 +154,10 @@ namespace Jalvemex.TMS.Util
             // Defaults to -1 so every early return reports "no end found".
             linkClose = -1;
 
+            // The inner opener at first must itself start a value tag.
             int valueTagStart = text.IndexOf(VALUE_OPENING_STRING, first);
 
-            if (valueTagStart == -1)
+            if (valueTagStart != first)
                 return true;
 
             // The search for '>' starts at the value tag itself, so it finds the close of
