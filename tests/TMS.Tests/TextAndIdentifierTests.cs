@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Calranex.TMSXE.Core.TMSConnection.Booking;
 using Calranex.TMSXE.Core.TMSXECommon.Identifiers;
 using Calranex.TMSXE.Core.Utils;
@@ -92,6 +93,10 @@ namespace TMS.Tests
             Assert.Equal(a.GetHashCode(), b.GetHashCode());
             Assert.NotEqual(a, ExternalConferenceId.CreateFromTMSString(ExternalConferenceId.PrefixForExchangeSource + "one", "PK2"));
             Assert.False(a.Equals(null));
+
+            var tms = ExternalConferenceId.CreateFromTMSString("src-a", "PK1");
+            Assert.True(a.Equals(tms));
+            Assert.True(new HashSet<ExternalConferenceId> { a }.Contains(tms));
         }
     }
 

@@ -72,12 +72,12 @@ namespace Calranex.TMSXE.Core.TMSXECommon.Identifiers
 
 
         /// <summary>
-        /// The hash comes from ToString, which for Exchange-created ids uses only the primary key,
-        /// so objects that are equal with the source id ignored still share a hash.
+        /// The hash comes from the primary key alone, so objects that are equal with the source id
+        /// ignored still share a hash.
         /// </summary>
         public override int GetHashCode()
         {
-            var hashObj = ToString();
+            var hashObj = _tmsExternalPrimaryKey;
             return String.IsNullOrEmpty(hashObj) ? 0 : hashObj.GetHashCode();
         }
 
