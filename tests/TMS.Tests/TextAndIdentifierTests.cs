@@ -97,6 +97,7 @@ namespace TMS.Tests
             var tms = ExternalConferenceId.CreateFromTMSString("src-a", "PK1");
             Assert.True(a.Equals(tms));
             Assert.True(new HashSet<ExternalConferenceId> { a }.Contains(tms));
+            Assert.True(new HashSet<ExternalConferenceId> { tms }.Contains(a));
         }
     }
 

@@ -58,15 +58,15 @@ namespace Calranex.TMSXE.Core.TMSXECommon.Identifiers
 
 
         /// <summary>
-        /// For Exchange-created ids only the primary key is compared, which makes equality
-        /// one-sided when the two sides have different source ids.
+        /// When either side is an Exchange-created id only the primary key is compared, so equality
+        /// is the same from both sides.
         /// </summary>
         public bool Equals(IExternalConferenceId other)
         {
             if (other == null) return false;
             if (ReferenceEquals(this, other)) return true;
 
-            if (IgnoreSourceIdOnCompare) return String.Equals(_tmsExternalPrimaryKey, other.TMSExternalPrimaryKey);
+            if (IgnoreSourceIdOnCompare || (other as ExternalConferenceId)?.IgnoreSourceIdOnCompare == true) return String.Equals(_tmsExternalPrimaryKey, other.TMSExternalPrimaryKey);
             return String.Equals(_tmsExternalPrimaryKey, other.TMSExternalPrimaryKey) && String.Equals(_tmsExternalSourceId, other.TMSExternalSourceId);
         }
 
