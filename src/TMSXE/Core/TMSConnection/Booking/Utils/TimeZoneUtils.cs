@@ -135,8 +135,7 @@ namespace Calranex.TMSXE.Core.TMSConnection.Booking.Utils
 
 							// Moves the closed range's end to the day before its start. Near
 							// MinValue the end is left as is, so AddDays(-1) cannot underflow.
-							var addonTime = lastValidFrom;
-							if (addonTime > DateTime.MinValue.AddDays(1))
+							if (lastValidFrom > DateTime.MinValue.AddDays(1))
 							{
 								lastValidTill = lastValidFrom.AddDays(-1);
 							}
@@ -153,8 +152,7 @@ namespace Calranex.TMSXE.Core.TMSConnection.Booking.Utils
 								lastValidFrom, lastValidTill,
 								CreateCustomTimeZoneInfo(lastRuleId, lastRuleDispName, tzBaseOffset, adjustmentRules)));
 							lastWasSingle = false;
-							var addonTime = lastValidFrom;
-							if (addonTime > DateTime.MinValue.AddDays(1))
+							if (lastValidFrom > DateTime.MinValue.AddDays(1))
 							{
 								lastValidTill = lastValidFrom.AddDays(-1);
 							}
@@ -181,8 +179,7 @@ namespace Calranex.TMSXE.Core.TMSConnection.Booking.Utils
 						// A rule with no daylight change still counts as a pending range, so the
 						// final flush emits it even with no adjustment rules.
 						lastWasSingle = true;
-						var addonTime = lastValidFrom;
-						if (addonTime > DateTime.MinValue.AddDays(1))
+						if (lastValidFrom > DateTime.MinValue.AddDays(1))
 						{
 							lastValidTill = lastValidFrom.AddDays(-1);
 						}
@@ -199,8 +196,7 @@ namespace Calranex.TMSXE.Core.TMSConnection.Booking.Utils
 							lastValidFrom, lastValidTill,
 							CreateCustomTimeZoneInfo(foundR.RuleId, foundR.RuleDisplayName, tzBaseOffset, adjustmentRules)));
 						lastWasSingle = true;
-						var addonTime = lastValidFrom;
-						if (addonTime > DateTime.MinValue.AddDays(1))
+						if (lastValidFrom > DateTime.MinValue.AddDays(1))
 						{
 							lastValidTill = lastValidFrom.AddDays(-1);
 						}
@@ -235,8 +231,7 @@ namespace Calranex.TMSXE.Core.TMSConnection.Booking.Utils
 					CreateCustomTimeZoneInfo(lastRuleId, lastRuleDispName, tzBaseOffset, adjustmentRules)));
 			}
 			// Ranges were built newest first, so they are reversed into ascending date order.
-			TimeZoneInfoWrapper returnT0Z = TimeZoneInfoWrapper.Create(result.AsEnumerable().Reverse());
-			return returnT0Z;
+			return TimeZoneInfoWrapper.Create(result.AsEnumerable().Reverse());
 		}
 
 		/// <summary>
@@ -260,11 +255,10 @@ namespace Calranex.TMSXE.Core.TMSConnection.Booking.Utils
 				: timeZoneInfo.StandardTimeChange.TimeChangeRelativeRule.ToTransitionTime(timeZoneInfo.StandardTimeChange.ChangeTimeAtDay.TotalSeconds.SecondsToLocalTransitionTime());
 
 			DateTime ruleValidFrom = TimeUtils.GetDateUnspecified(timeZoneInfo.RuleValidFrom);
-			var tzAdjRule = TimeZoneInfo.AdjustmentRule.CreateAdjustmentRule(ruleValidFrom,
+			return TimeZoneInfo.AdjustmentRule.CreateAdjustmentRule(ruleValidFrom,
 				TimeUtils.GetDateUnspecified(ruleEnd, true),
 				timeZoneInfo.DaylightOffset, daylightDelta,
 				standardDelta);
-			return tzAdjRule;
 		}
 
 		private static TimeZoneInfo.TransitionTime ToTransitionTime(this ITimeChangeAbsoluteRule rule, DateTime timeOfDay)
