@@ -35,7 +35,7 @@ namespace Calranex.TMSXE.EWS.SaveToExchange
                 memStream.Seek(0, SeekOrigin.Begin);
                 using (BinaryReader r = new BinaryReader(memStream))
                 {
-                    byte[] constHeaderData = r.ReadBytes(16);
+                    byte[] constHeaderData = r.ReadBytes(CleanObjectUidHeader.Length);
                     ExceptionDataYhYlMD = r.ReadBytes(4); //bytes[16-19] yh (2 bytes) and yl (2 bytes) Year in custom representation
                     byte[] creationTimeData = r.ReadBytes(8);//bytes[20-27] creation time in FileTime format
                     byte[] data = r.ReadBytes(8); //Constant value all zeroes
@@ -259,7 +259,7 @@ namespace Calranex.TMSXE.EWS.SaveToExchange
             // Needs more than 35 bytes and the constant 16-byte header.
             return data != null &&
                    data.LongLength > MinLengthOfICalUid &&
-                   data.Take(16).SequenceEqual(CleanObjectUidHeader);
+                   data.Take(CleanObjectUidHeader.Length).SequenceEqual(CleanObjectUidHeader);
         }
 
         public static bool IsCleanICalUidHex(string unknownString)
@@ -289,7 +289,7 @@ namespace Calranex.TMSXE.EWS.SaveToExchange
                 memStream.Seek(0, SeekOrigin.Begin);
                 using (BinaryWriter w = new BinaryWriter(memStream))
                 {
-                    w.Seek(16, SeekOrigin.Begin);
+                    w.Seek(CleanObjectUidHeader.Length, SeekOrigin.Begin);
                     w.Write(yh);
                     w.Write(yl);
                     w.Write(monthB);
