@@ -170,8 +170,7 @@ namespace Calranex.TMSXE.Core.Utils
             // Returns the first comma-separated part, e.g. "CN=a" for "CN=a,OU=b,DC=local";
             // escaped commas inside a value are split as well.
             var dnSplit = distinguishedName.Split(',');
-            var commonName = dnSplit[0];
-            return commonName;
+            return dnSplit[0];
         }
 
         /// <summary>
