@@ -440,19 +440,19 @@ namespace Calranex.TMSXE.Core.TMSConnection.Booking.Utils
         {
             // Here ranges are compared by their full date and time, not by date alone as in
             // GetValidTimeZoneOrDefault. A range is kept when it overlaps [start, end] at all.
-            var thisValidLoss = _wrappedTimeZone.Where(t => t.ValidFrom <= end && t.ValidTo >= start).ToArray();
-            var otherValidLoss = timeZoneInfoWrapper._wrappedTimeZone.Where(t => t.ValidFrom <= end && t.ValidTo >= start).ToArray();
+            var thisValidRanges = _wrappedTimeZone.Where(t => t.ValidFrom <= end && t.ValidTo >= start).ToArray();
+            var otherValidRanges = timeZoneInfoWrapper._wrappedTimeZone.Where(t => t.ValidFrom <= end && t.ValidTo >= start).ToArray();
             // The ranges are paired by position, so both wrappers have to list their overlapping
             // ranges in the same order. Their ValidFrom and ValidTo values are never compared;
             // only the time zones they hold are.
-            if (thisValidLoss.Length == otherValidLoss.Length)
+            if (thisValidRanges.Length == otherValidRanges.Length)
             {
                 // Each pair must match on base offset and on every DST rule that overlaps the
                 // period. The first mismatch returns false right away.
-                for (var x=0; x < thisValidLoss.Count(); x ++)
+                for (var x=0; x < thisValidRanges.Count(); x ++)
                 {
-                    var thisTimeZone = thisValidLoss[x].TimeZoneInfo;
-                    var otherTimeZone = otherValidLoss[x].TimeZoneInfo;
+                    var thisTimeZone = thisValidRanges[x].TimeZoneInfo;
+                    var otherTimeZone = otherValidRanges[x].TimeZoneInfo;
 
                     // step 1 check that basic UTC time is same at least for one of local dataes.
                     if (thisTimeZone.BaseUtcOffset != otherTimeZone.BaseUtcOffset)
